@@ -1,6 +1,5 @@
 using System;
 using System.Text.Json;
-using Instrumentation.Models;
 
 namespace Instrumentation.Models.Example
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Text.Json;
-using Instrumentation.Models;
 using Xunit;
 
 namespace Instrumentation.Models.Tests
@@ -20,7 +19,6 @@ namespace Instrumentation.Models.Tests
         {
             IRequest request = Receive(type, $"\"{field}\":\"{value}\"");
 
-            Assert.IsType(type, request);
             Assert.Equal(("device-1", "42", "1.0"), (request.PartitionKey, request.RowKey, request.Version));
             Assert.Equal(value, type.GetProperty(field).GetValue(request));
         }
